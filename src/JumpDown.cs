@@ -1,0 +1,49 @@
+using UnityEngine;
+
+public class JumpDown : MonoBehaviour {
+	private float LastShotTime;
+	public GUITexture jumpButton;
+	public int speed;
+	public int longs;
+	private float FireFreq=1;
+	static public bool JumpOk;
+
+	public void Start () {
+		JumpOk = false;
+	}
+	
+	public void Update () {
+		
+	bool p = true;
+	// Jumps wait FireFreq seconds after the last jump: 1 s before the first, then 1.5 s after each
+	// later one.
+	if (!JumpOk && Time.time > LastShotTime + FireFreq && GameMenu.GoWalk==p && Stoping.StopOk!=true && WalkDown.WalkDownOk!=true && Goal.Win!=true) {
+			var max =  Input.touchCount;
+				if (max > 0){
+					for( var i = 0; i < max; i++ ){		
+						var touch = Input.GetTouch(i);
+						
+						if (jumpButton.HitTest (touch.position)){
+							// Pushes up by speed and along z by longs, once per finger on the
+							// button.
+							rigidbody.AddForce(0,speed,longs);
+							print("Jump");
+							JumpDely();
+							
+						}
+						
+						if(Input.GetTouch(0).phase == TouchPhase.Ended){
+							print("JumpOk");
+						}
+					}
+					
+				}
+			
+		}
+
+	}
+	public void JumpDely(){
+		 LastShotTime=Time.time;
+		FireFreq=1.5f;
+		}
+}
