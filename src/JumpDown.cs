@@ -29,6 +29,7 @@ public class JumpDown : MonoBehaviour {
 							rigidbody.AddForce(0,speed,longs);
 							print("Jump");
 							JumpDely();
+							JumpOk = true;
 							
 						}
 						
