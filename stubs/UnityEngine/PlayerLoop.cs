@@ -75,8 +75,7 @@ namespace UnityEngine
 			doomed.Clear();
 			Time.time += Time.deltaTime;
 			Input.fingers.RemoveAll(t => t.phase == TouchPhase.Ended);
-			for (int i = 0; i < Input.fingers.Count; i++)
-				Input.fingers[i] = new Touch { position = Input.fingers[i].position, phase = TouchPhase.Stationary };
+			Fingers(TouchPhase.Stationary);
 			click = null;
 			Input.anyKeyDown = false;
 		}
@@ -144,10 +143,12 @@ namespace UnityEngine
 			Input.fingers.Add(new Touch { position = new Vector2(x, y), phase = TouchPhase.Began });
 		}
 
-		public static void Lift()
+		public static void Lift() => Fingers(TouchPhase.Ended);
+
+		static void Fingers(TouchPhase phase)
 		{
 			for (int i = 0; i < Input.fingers.Count; i++)
-				Input.fingers[i] = new Touch { position = Input.fingers[i].position, phase = TouchPhase.Ended };
+				Input.fingers[i] = new Touch { position = Input.fingers[i].position, phase = phase };
 		}
 
 		public static void Tilt(float x, float y) => Input.acceleration = new Vector3(x, y, 0);
