@@ -60,8 +60,6 @@ static class Host
 		return Find<Mass>();
 	}
 
-	public static GUITexture Picture(string name) => ((GUITexture[])Object.FindObjectsOfType(typeof(GUITexture))).Single(t => t.gameObject.name == name);
-
 	public static void Near(Vector3 expected, Vector3 actual)
 	{
 		Xunit.Assert.Equal(expected.x, actual.x, 3);

@@ -121,7 +121,7 @@ public class SceneTests
 	{
 		var man = Host.Play(1, 0);
 		Host.Frames(60);
-		var stop = Host.Picture("StopButton");
+		// The middles of the stop, down and jump buttons are at x 60, 150 and 740, y 60.
 		PlayerLoop.FingerDown(60, 60);
 		Host.Frames();
 		Assert.True(Stoping.StopOk);
