@@ -24,13 +24,13 @@ public class JumpDown : MonoBehaviour {
 						var touch = Input.GetTouch(i);
 						
 						if (jumpButton.HitTest (touch.position)){
-							// Pushes up by speed and along z by longs, once per finger on the
-							// button.
+							// Pushes up by speed and along z by longs, once a frame however many
+							// fingers are on the button.
 							rigidbody.AddForce(0,speed,longs);
 							print("Jump");
 							JumpDely();
 							JumpOk = true;
-							
+							break;
 						}
 						
 						if(Input.GetTouch(0).phase == TouchPhase.Ended){

@@ -3,7 +3,7 @@ using UnityEngine;
 public class Move2 : MonoBehaviour
 {
   public float speed;
-  public int Go;
+  public float Go;
   [System.NonSerialized]
   public static bool CanMove = true;
   public Move2() => speed = 10f;
@@ -23,9 +23,7 @@ public class Move2 : MonoBehaviour
       }
 
       dir *= Time.deltaTime;
-      Go = (int)(dir.y * speed);
-      // Go is truncated to an int, so with speed 10 and a per-frame step below 0.1 it becomes 0
-      // and nothing moves.
+      Go = dir.y * speed;
       if (Go < 10 && Go > 0)
       {
         transform.Translate(0, 0, Go);

@@ -16,6 +16,6 @@ public class Tilt2 : MonoBehaviour
 
     dir *= Time.deltaTime;
     // The rotation is applied every frame, so a constant tilt keeps rotating the object.
-    transform.Rotate(dir.y, 0, 0);
+    transform.Rotate(dir.y * speed, 0, 0);
   }
 }

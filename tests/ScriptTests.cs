@@ -182,14 +182,13 @@ public class ScriptTests
 		Host.Empty();
 		var turn = new GameObject("Tilt2").AddComponent<Tilt2>().transform;
 		var move = new GameObject("Move2").AddComponent<Move2>();
-		move.speed = 600;
 		Mass.CanWalk = true;
 		PlayerLoop.Tilt(0.5f, 0.5f);
 		Host.Frames();
 		PlayerLoop.Tilt(0, 0);
-		Assert.Equal(0.5f / 60, turn.eulerAngles.x, 4);
-		Assert.InRange(move.Go, 1, 9);
-		Assert.Equal(move.Go, move.transform.position.z, 3);
+		// At 60 frames a second the step is below one unit, and still moves him.
+		Assert.Equal(0.5f * 10 / 60, move.transform.position.z, 4);
+		Assert.Equal(0.5f * 10 / 60, turn.eulerAngles.x, 4);
 	}
 
 	[Fact]
