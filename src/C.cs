@@ -12,9 +12,8 @@ public class C : MonoBehaviour
 	public float rotationDamping = 3.0f;
 	
 	void LateUpdate(){	
-		bool b = true;
 		// Does nothing until the start button sets GoWalk.
-		if(GameMenu.GoWalk == b)		
+		if(GameMenu.GoWalk)		
 		{
 			if (!target) return;
 			// Height climbs one unit per frame up to 50 while distance shrinks toward 30.
@@ -25,7 +24,7 @@ public class C : MonoBehaviour
 					distance-=1;
 			}
 			// After a win the camera settles toward height 19 and distance 39, one unit per frame.
-			if(Goal.Win == b)
+			if(Goal.Win)
 			{
 				if(height > 19)
 					height-=1;

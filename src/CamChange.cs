@@ -12,8 +12,7 @@ public class CamChange : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{
-		bool b = true;
-		if(GameMenu.GoWalk == b && CamMove == false)
+		if(GameMenu.GoWalk && CamMove == false)
 			{
 			animation.CrossFade("camstart");
 			CamMove = true;

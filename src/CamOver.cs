@@ -16,9 +16,8 @@ public class CamOver : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
-		bool b = true;
 		// OverOk makes Shake run only once, so the origin is not reset mid-shake.
-		if(Ground.Over == b && OverOk == false){
+		if(Ground.Over && OverOk == false){
 			print("FUCK");
 			Shake();}
 		

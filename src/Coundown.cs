@@ -17,8 +17,7 @@ public class Coundown : MonoBehaviour {
 		
 	// Update is called once per frame
 	void Update () {
-		bool b = true;
-		if(GameMenu.GoWalk == b)
+		if(GameMenu.GoWalk)
 		{
 			if(Mass.CanDown == false && Goal.Win == false)
 			{	

@@ -18,8 +18,7 @@ public class CreateBall : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		bool b = true;
-		if(GameMenu.GoWalk == b && CreateBallOk == false && this.C == true)
+		if(GameMenu.GoWalk && CreateBallOk == false && this.C == true)
 		{
 			// The timer only runs while no ball is present, so flight time does not count toward
 			// the gap.

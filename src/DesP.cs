@@ -12,8 +12,7 @@ public class DesP : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		bool b = true;
-		if(GameMenu.GoWalk == b)
+		if(GameMenu.GoWalk)
 		Destroy(gameObject);
 	}
 }

@@ -8,8 +8,7 @@ public class Follow : MonoBehaviour {
 	public		Vector3			offsetPos	= new Vector3(0,4.0f,-4.0f);
 	public		float			followSpeed	= 0.2f;
 	void Update ()	{
-		bool b = true;
-		if(GameMenu.GoWalk == b)		
+		if(GameMenu.GoWalk)		
 		if(target)	UpdatePosition	();
 	}
 	void Start () 	{ SetupCamera	(); }
@@ -18,8 +17,7 @@ public class Follow : MonoBehaviour {
 	}
 	private void UpdatePosition  ()
 	{
-		bool b = true;
-		if(GameMenu.GoWalk == b){
+		if(GameMenu.GoWalk){
 		Vector3 pos	= target.position + offsetPos;
 		// Covers 20% of the gap each frame, so the easing depends on frame rate.
 		transform.position = Vector3.Lerp( transform.position, pos, followSpeed);}

@@ -38,11 +38,10 @@ public class GameMenu : MonoBehaviour {
 	/// half its size.
 	/// </summary>
 	void OnGUI(){
-		bool g = true;
 		GUI.skin = StartSkin;
 		
 		// During play only the first Retry shows; it disappears once the game is lost or won.
-		if(Mass.GameOver != g && Mass.GameWin != g)
+		if(!Mass.GameOver && !Mass.GameWin)
 		if (GUI.Button(new Rect(Screen.width * Button1Pos.x - Button1Size.x/2,
 		                        Screen.height * Button1Pos.y - Button1Size.y/2,
 		                        Button1Size.x,Button1Size.y),"Retry")) 
@@ -50,7 +49,7 @@ public class GameMenu : MonoBehaviour {
 			// Both retry buttons reload through "Preload" and do not change the level number.
 			Application.LoadLevel("Preload");
 		}
-		if(Mass.GameOver == g || Mass.GameWin == g)
+		if(Mass.GameOver || Mass.GameWin)
 		if (GUI.Button(new Rect(Screen.width * Button5Pos.x - Button3Size.x/2,
 		                        Screen.height * Button5Pos.y - Button3Size.y/2,
 		                        Button3Size.x,Button3Size.y),"Menu")) 
@@ -58,7 +57,7 @@ public class GameMenu : MonoBehaviour {
 			Application.LoadLevel("Menu1");
 		}
 
-		if(Mass.GameOver == g || Mass.GameWin == g)
+		if(Mass.GameOver || Mass.GameWin)
 		if (GUI.Button(new Rect(Screen.width * Button3Pos.x - Button3Size.x/2,
 		                        Screen.height * Button3Pos.y - Button3Size.y/2,
 		                        Button3Size.x,Button3Size.y),"Retry")) 
@@ -66,7 +65,7 @@ public class GameMenu : MonoBehaviour {
 			Application.LoadLevel("Preload");
 		}
 		// NextLevel appears only after a win and acts only while WinGo is also true.
-		if(Mass.GameWin == g)
+		if(Mass.GameWin)
 		if (GUI.Button(new Rect(Screen.width * Button4Pos.x - Button3Size.x/2,
 		                        Screen.height * Button4Pos.y - Button3Size.y/2,
 		                        Button3Size.x,Button3Size.y),"NextLevel")) 

@@ -14,10 +14,9 @@ public class JumpDown : MonoBehaviour {
 	
 	public void Update () {
 		
-	bool p = true;
 	// Jumps wait FireFreq seconds after the last jump: 1 s before the first, then 1.5 s after each
 	// later one.
-	if (!JumpOk && Time.time > LastShotTime + FireFreq && GameMenu.GoWalk==p && Stoping.StopOk!=true && WalkDown.WalkDownOk!=true && Goal.Win!=true) {
+	if (!JumpOk && Time.time > LastShotTime + FireFreq && GameMenu.GoWalk && Stoping.StopOk!=true && WalkDown.WalkDownOk!=true && Goal.Win!=true) {
 			var max =  Input.touchCount;
 				if (max > 0){
 					for( var i = 0; i < max; i++ ){		

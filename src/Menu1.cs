@@ -93,8 +93,6 @@ public class Menu1 : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI ()
 	{
-		// a is always true, so comparing Test with it is the same as testing Test alone.
-		bool a = true;
 		// The skin is set again on every OnGUI pass because the back button switches it to
 		// StartSkin2 at the end. Without this, the stage buttons would use the second skin from
 		// the second pass on.
@@ -114,8 +112,8 @@ public class Menu1 : MonoBehaviour
 			Application.LoadLevel("Preload");
 		}
 		// A stage button appears only when its LoadStage flag is exactly 1. Any other value hides
-		// it, unless Test is on, since a is always true.
-		if (LoadStage.level2go == 1 || Test == a)
+		// it, unless Test is on.
+		if (LoadStage.level2go == 1 || Test)
 		{
 			// Every stage button reuses Button1Size, so resizing Button1Size resizes them all.
 			// Each stage has only its own position.
@@ -125,7 +123,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("Preload");
 			}
 		}
-		if (LoadStage.level3go == 1 || Test == a)
+		if (LoadStage.level3go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button3Pos.x - Button1Size.x / 2, Screen.height * Button3Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "3"))
 			{
@@ -133,7 +131,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("Preload");
 			}
 		}
-		if (LoadStage.level4go == 1 || Test == a)
+		if (LoadStage.level4go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button4Pos.x - Button1Size.x / 2, Screen.height * Button4Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "4"))
 			{
@@ -141,7 +139,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level5go == 1 || Test == a)
+		if (LoadStage.level5go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button5Pos.x - Button1Size.x / 2, Screen.height * Button5Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "5"))
 			{
@@ -149,7 +147,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level6go == 1 || Test == a)
+		if (LoadStage.level6go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button6Pos.x - Button1Size.x / 2, Screen.height * Button6Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "6"))
 			{
@@ -157,7 +155,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level7go == 1 || Test == a)
+		if (LoadStage.level7go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button7Pos.x - Button1Size.x / 2, Screen.height * Button7Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "7"))
 			{
@@ -165,7 +163,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level8go == 1 || Test == a)
+		if (LoadStage.level8go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button8Pos.x - Button1Size.x / 2, Screen.height * Button8Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "8"))
 			{
@@ -173,7 +171,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level9go == 1 || Test == a)
+		if (LoadStage.level9go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button9Pos.x - Button1Size.x / 2, Screen.height * Button9Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "9"))
 			{
@@ -181,7 +179,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level10go == 1 || Test == a)
+		if (LoadStage.level10go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button10Pos.x - Button1Size.x / 2, Screen.height * Button10Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "10"))
 			{
@@ -189,7 +187,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level11go == 1 || Test == a)
+		if (LoadStage.level11go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button11Pos.x - Button1Size.x / 2, Screen.height * Button11Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "11"))
 			{
@@ -197,7 +195,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level12go == 1 || Test == a)
+		if (LoadStage.level12go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button12Pos.x - Button1Size.x / 2, Screen.height * Button12Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "12"))
 			{
@@ -205,7 +203,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level13go == 1 || Test == a)
+		if (LoadStage.level13go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button13Pos.x - Button1Size.x / 2, Screen.height * Button13Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "13"))
 			{
@@ -213,7 +211,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level14go == 1 || Test == a)
+		if (LoadStage.level14go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button14Pos.x - Button1Size.x / 2, Screen.height * Button14Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "14"))
 			{
@@ -221,7 +219,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level15go == 1 || Test == a)
+		if (LoadStage.level15go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button15Pos.x - Button1Size.x / 2, Screen.height * Button15Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "15"))
 			{
@@ -229,7 +227,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level16go == 1 || Test == a)
+		if (LoadStage.level16go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button16Pos.x - Button1Size.x / 2, Screen.height * Button16Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "16"))
 			{
@@ -237,7 +235,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level17go == 1 || Test == a)
+		if (LoadStage.level17go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button17Pos.x - Button1Size.x / 2, Screen.height * Button17Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "17"))
 			{
@@ -245,7 +243,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level18go == 1 || Test == a)
+		if (LoadStage.level18go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button18Pos.x - Button1Size.x / 2, Screen.height * Button18Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "18"))
 			{
@@ -253,7 +251,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level19go == 1 || Test == a)
+		if (LoadStage.level19go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button19Pos.x - Button1Size.x / 2, Screen.height * Button19Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "19"))
 			{
@@ -261,7 +259,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level20go == 1 || Test == a)
+		if (LoadStage.level20go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button20Pos.x - Button1Size.x / 2, Screen.height * Button20Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "20"))
 			{
@@ -269,7 +267,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level21go == 1 || Test == a)
+		if (LoadStage.level21go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button21Pos.x - Button1Size.x / 2, Screen.height * Button21Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "21"))
 			{
@@ -277,7 +275,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level22go == 1 || Test == a)
+		if (LoadStage.level22go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button22Pos.x - Button1Size.x / 2, Screen.height * Button22Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "22"))
 			{
@@ -285,7 +283,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level23go == 1 || Test == a)
+		if (LoadStage.level23go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button23Pos.x - Button1Size.x / 2, Screen.height * Button23Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "23"))
 			{
@@ -293,7 +291,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level24go == 1 || Test == a)
+		if (LoadStage.level24go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button24Pos.x - Button1Size.x / 2, Screen.height * Button24Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "24"))
 			{
@@ -301,7 +299,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level25go == 1 || Test == a)
+		if (LoadStage.level25go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button25Pos.x - Button1Size.x / 2, Screen.height * Button25Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "25"))
 			{
@@ -309,7 +307,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level26go == 1 || Test == a)
+		if (LoadStage.level26go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button26Pos.x - Button1Size.x / 2, Screen.height * Button26Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "26"))
 			{
@@ -317,7 +315,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level27go == 1 || Test == a)
+		if (LoadStage.level27go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button27Pos.x - Button1Size.x / 2, Screen.height * Button27Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "27"))
 			{
@@ -325,7 +323,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level28go == 1 || Test == a)
+		if (LoadStage.level28go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button28Pos.x - Button1Size.x / 2, Screen.height * Button28Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "28"))
 			{
@@ -333,7 +331,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level29go == 1 || Test == a)
+		if (LoadStage.level29go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button29Pos.x - Button1Size.x / 2, Screen.height * Button29Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "29"))
 			{
@@ -341,7 +339,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level30go == 1 || Test == a)
+		if (LoadStage.level30go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button30Pos.x - Button1Size.x / 2, Screen.height * Button30Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "30"))
 			{
@@ -349,7 +347,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level31go == 1 || Test == a)
+		if (LoadStage.level31go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button31Pos.x - Button1Size.x / 2, Screen.height * Button31Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "31"))
 			{
@@ -357,7 +355,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level32go == 1 || Test == a)
+		if (LoadStage.level32go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button32Pos.x - Button1Size.x / 2, Screen.height * Button32Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "32"))
 			{
@@ -365,7 +363,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level33go == 1 || Test == a)
+		if (LoadStage.level33go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button33Pos.x - Button1Size.x / 2, Screen.height * Button33Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "33"))
 			{
@@ -373,7 +371,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level34go == 1 || Test == a)
+		if (LoadStage.level34go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button34Pos.x - Button1Size.x / 2, Screen.height * Button34Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "34"))
 			{
@@ -381,7 +379,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level35go == 1 || Test == a)
+		if (LoadStage.level35go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button35Pos.x - Button1Size.x / 2, Screen.height * Button35Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "35"))
 			{
@@ -389,7 +387,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level36go == 1 || Test == a)
+		if (LoadStage.level36go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button36Pos.x - Button1Size.x / 2, Screen.height * Button36Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "36"))
 			{
@@ -397,7 +395,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level37go == 1 || Test == a)
+		if (LoadStage.level37go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button37Pos.x - Button1Size.x / 2, Screen.height * Button37Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "37"))
 			{
@@ -405,7 +403,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level38go == 1 || Test == a)
+		if (LoadStage.level38go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button38Pos.x - Button1Size.x / 2, Screen.height * Button38Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "38"))
 			{
@@ -413,7 +411,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level39go == 1 || Test == a)
+		if (LoadStage.level39go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button39Pos.x - Button1Size.x / 2, Screen.height * Button39Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "39"))
 			{
@@ -421,7 +419,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level40go == 1 || Test == a)
+		if (LoadStage.level40go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button40Pos.x - Button1Size.x / 2, Screen.height * Button40Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "40"))
 			{
@@ -429,7 +427,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level41go == 1 || Test == a)
+		if (LoadStage.level41go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button41Pos.x - Button1Size.x / 2, Screen.height * Button41Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "41"))
 			{
@@ -437,7 +435,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level42go == 1 || Test == a)
+		if (LoadStage.level42go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button42Pos.x - Button1Size.x / 2, Screen.height * Button42Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "42"))
 			{
@@ -445,7 +443,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level43go == 1 || Test == a)
+		if (LoadStage.level43go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button43Pos.x - Button1Size.x / 2, Screen.height * Button43Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "43"))
 			{
@@ -453,7 +451,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level44go == 1 || Test == a)
+		if (LoadStage.level44go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button44Pos.x - Button1Size.x / 2, Screen.height * Button44Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "44"))
 			{
@@ -461,7 +459,7 @@ public class Menu1 : MonoBehaviour
 				Application.LoadLevel("preload");
 			}
 		}
-		if (LoadStage.level45go == 1 || Test == a)
+		if (LoadStage.level45go == 1 || Test)
 		{
 			if (GUI.Button(new Rect(Screen.width * Button45Pos.x - Button1Size.x / 2, Screen.height * Button45Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "45"))
 			{

@@ -10,10 +10,9 @@ public class Move : MonoBehaviour
 
   public virtual void FixedUpdate()
   {
-    bool YesWalk = true;
     // && binds tighter than ||, so the character also walks while stepping down, unless the game
     // is over, even when CanWalk or GoWalk is false.
-    if (Mass.CanWalk == YesWalk && GameMenu.GoWalk == YesWalk && !Stoping.StopOk || WalkDown.WalkDownOk == YesWalk && !Ground.Over)
+    if (Mass.CanWalk && GameMenu.GoWalk && !Stoping.StopOk || WalkDown.WalkDownOk && !Ground.Over)
     {
       if (!DeadUp.DeadUpS)
       {
@@ -24,7 +23,7 @@ public class Move : MonoBehaviour
     transform.Translate(0, 0, speed);
     // This runs after the move, so a frame where walking stops still moves by the previous speed
     // once.
-    if (!Mass.CanWalk || Ground.Over == YesWalk || Goal.Win == YesWalk || DeadUp.DeadUpS == YesWalk)
+    if (!Mass.CanWalk || Ground.Over || Goal.Win || DeadUp.DeadUpS)
     {
       speed = 0;
     }

@@ -9,8 +9,7 @@ public class Move2 : MonoBehaviour
   public Move2() => speed = 10f;
   public virtual void Update()
   {
-    bool YesWalk = true;
-    if (Mass.CanWalk == YesWalk)
+    if (Mass.CanWalk)
     {
       Vector3 dir = Vector3.zero;
       // Tilt axes are swapped for landscape play; the vector is clamped to length 1 before

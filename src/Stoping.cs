@@ -12,8 +12,7 @@ public class Stoping : MonoBehaviour
 
   public virtual void Update()
   {
-    bool YesWalk = true;
-    if (GameMenu.GoWalk == YesWalk)
+    if (GameMenu.GoWalk)
     {
       int numTouches = Input.touchCount;
       if (numTouches > 0)

@@ -12,8 +12,7 @@ public class Tilt : MonoBehaviour
 
   public virtual void FixedUpdate()
   {
-    bool YesWalk = true;
-    if (!Ground.Over && !Goal.Win && GameMenu.GoWalk == YesWalk && !DeadUp.DeadUpS)
+    if (!Ground.Over && !Goal.Win && GameMenu.GoWalk && !DeadUp.DeadUpS)
     {
       Vector3 dir = Vector3.zero;
       dir.x = -Input.acceleration.x;

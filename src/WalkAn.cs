@@ -11,7 +11,6 @@ public class WalkAn : MonoBehaviour
 
   public virtual void Update()
   {
-    bool YesWalk = true;
     // Later checks run in this order and CrossFade calls override each other, so the last matching
     // state in the frame wins.
     if (!GameMenu.GoWalk)
@@ -19,56 +18,56 @@ public class WalkAn : MonoBehaviour
       GetComponent<Animation>().Play("Idle");
     }
 
-    if (Stoping.StopOk == YesWalk && !Goal.Win && !JumpDown.JumpOk)
+    if (Stoping.StopOk && !Goal.Win && !JumpDown.JumpOk)
     {
       GetComponent<Animation>().CrossFade("STOP");
     }
 
-    if (WalkDown.WalkDownOk == YesWalk && !Goal.Win)
+    if (WalkDown.WalkDownOk && !Goal.Win)
     {
       GetComponent<Animation>().CrossFade("WalkDown");
     }
 
-    if (JumpDown.JumpOk == YesWalk && !Goal.Win)
+    if (JumpDown.JumpOk && !Goal.Win)
     {
       GetComponent<Animation>().CrossFade("JUMP");
       // The flag is cleared here, so the jump fade is triggered once per set.
       JumpDown.JumpOk = false;
     }
 
-    if (Mass.CanWalk == YesWalk)
+    if (Mass.CanWalk)
     {
       GetComponent<Animation>().CrossFade("WalkGood");
     }
 
-    if (Mass.CanLeft == YesWalk)
+    if (Mass.CanLeft)
     {
       GetComponent<Animation>().CrossFade("Lnn");
     }
 
-    if (Mass.CanDown == YesWalk)
+    if (Mass.CanDown)
     {
       GetComponent<Animation>().CrossFade("ddddd");
     }
 
-    if (Mass.CanRight == YesWalk)
+    if (Mass.CanRight)
     {
       GetComponent<Animation>().CrossFade("R");
     }
 
-    if (Ground.Over == YesWalk)
+    if (Ground.Over)
     {
       GetComponent<Animation>().Play("I1");
     }
 
-    if (Goal.Win == YesWalk && !WinAnOk)
+    if (Goal.Win && !WinAnOk)
     {
       GetComponent<Animation>().CrossFade("Win");
       // WinAnOk keeps the win fade from restarting every frame.
       WinAnOk = true;
     }
 
-    if (DeadUp.DeadUpS == YesWalk)
+    if (DeadUp.DeadUpS)
     {
       GetComponent<Animation>().CrossFade("DeadUp");
     }

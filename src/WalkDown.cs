@@ -12,10 +12,9 @@ public class WalkDown : MonoBehaviour
 
   public virtual void Update()
   {
-    bool YesWalk = true;
     // Step-down input is ignored while stopped, turning, game over or won; in those states the
     // flag keeps its last value.
-    if (!Goal.Win && !Stoping.StopOk && !Mass.CanRight && !Mass.CanLeft && !Ground.Over && GameMenu.GoWalk == YesWalk)
+    if (!Goal.Win && !Stoping.StopOk && !Mass.CanRight && !Mass.CanLeft && !Ground.Over && GameMenu.GoWalk)
     {
       int numTouches = Input.touchCount;
       if (numTouches > 0)
