@@ -8,7 +8,7 @@ public class Coundown : MonoBehaviour {
 	private float timeNow;
 	public GameObject CounRope;
 	static public bool TimeOver;
-	public int myTimer2 = (int)(20);
+	public int myTimer2 = 20;
 
 	void Start () {
 		myTimer = myTimer;

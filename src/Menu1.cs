@@ -99,7 +99,7 @@ public class Menu1 : MonoBehaviour
 		GUI.skin = StartSkin;
 		// The background is drawn first because IMGUI paints in call order, so every button drawn
 		// after it lands on top.
-		GUI.DrawTexture(new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height), BackGround);
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), BackGround);
 		// Positions are fractions of the screen and sizes are in pixels, and subtracting half the
 		// size centres the button on that point. For example, a width of 800, x 0.5 and a size of
 		// 100 give a left edge of 350.

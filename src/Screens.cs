@@ -23,7 +23,7 @@ public class Screens : MonoBehaviour
     for (int _it_1 = 0; _it_1 < textList.Length; ++_it_1)
     {
       GUIText text = textList[_it_1];
-      text.pixelOffset = (new Vector3((text.pixelOffset.x * curScale.x), (text.pixelOffset.y * curScale.y)));
+      text.pixelOffset = new Vector2(text.pixelOffset.x * curScale.x, text.pixelOffset.y * curScale.y);
     }
   }
 }

@@ -22,7 +22,7 @@ public class Stoping : MonoBehaviour
           Touch touch = Input.GetTouch(i);
           // Any touch over the button stops the character, and the flag stays set until touch 0
           // ends.
-          if (StopButton.HitTest((Vector3)touch.position))
+          if (StopButton.HitTest(touch.position))
           {
             Move.speed = 0;
             print("STOP");

@@ -22,7 +22,7 @@ public class WalkDown : MonoBehaviour
         for (int i = 0; i < numTouches; ++i)
         {
           Touch touch = Input.GetTouch(i);
-          if (DownButton.HitTest((Vector3)touch.position))
+          if (DownButton.HitTest(touch.position))
           {
             WalkDownOk = true;
           }
