@@ -11,7 +11,6 @@ public class Coundown : MonoBehaviour {
 	public int myTimer2 = 20;
 
 	void Start () {
-		myTimer = myTimer;
 		TimeOver = false;
 	}
 		
@@ -26,8 +25,7 @@ public class Coundown : MonoBehaviour {
 				if(myTimer > 0 && Ground.Over == false)
 				{
 					// Truncation shows 19 from 19.9 down to 19.0.
-					int myTimer2 = (int)myTimer;
-					guiText.text = (myTimer2).ToString();
+					guiText.text = ((int)myTimer).ToString();
 				}
 			}
 		}

@@ -17,14 +17,7 @@ public class LevelCom : MonoBehaviour {
 		}
 		// A fractional scale steps below zero; clamping to zero keeps it hidden.
 		if(transform.localScale.x<0){
-			int axis1=0;
-			int axis2=0;
-			int axis3=0;
-			Vector3 scale=transform.localScale;
-			scale.x=axis1;
-			scale.y=axis2;
-			scale.z=axis3;
-			transform.localScale=scale;
+			transform.localScale=Vector3.zero;
 		}
 		
 		

@@ -2,11 +2,10 @@ using UnityEngine;
 [System.Serializable]
 public class Move2 : MonoBehaviour
 {
-  public float speed;
+  public float speed = 10f;
   public float Go;
   [System.NonSerialized]
   public static bool CanMove = true;
-  public Move2() => speed = 10f;
   public virtual void Update()
   {
     if (Mass.CanWalk)

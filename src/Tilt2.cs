@@ -2,8 +2,7 @@ using UnityEngine;
 [System.Serializable]
 public class Tilt2 : MonoBehaviour
 {
-  public float speed;
-  public Tilt2() => speed = 10f;
+  public float speed = 10f;
   public virtual void Update()
   {
     Vector3 dir = Vector3.zero;
