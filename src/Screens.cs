@@ -10,19 +10,19 @@ public class Screens : MonoBehaviour
     GUITexture[] texList = (GUITexture[])FindObjectsOfType(typeof(GUITexture));
     GUIText[] textList = (GUIText[])FindObjectsOfType(typeof(GUIText));
     Vector2 curScale = new Vector2();
-    // Layout was authored at 800x480; on 1600x960 every inset and offset doubles. This runs once,
-    // so later resolution changes are not applied.
-    curScale.x = Screen.width / 800f;
-    curScale.y = Screen.height / 480f;
-    for (int _it = 0; _it < texList.Length; ++_it)
+    // Layout was authored at oriScale, 800x480 by default; on 1600x960 every inset and offset
+    // doubles. This runs once, so later resolution changes are not applied.
+    curScale.x = Screen.width / oriScale.x;
+    curScale.y = Screen.height / oriScale.y;
+    for (int i = 0; i < texList.Length; ++i)
     {
-      GUITexture tex = texList[_it];
+      GUITexture tex = texList[i];
       tex.pixelInset = new Rect((tex.pixelInset.x * curScale.x), (tex.pixelInset.y * curScale.y), (tex.pixelInset.width * curScale.x), (tex.pixelInset.height * curScale.y));
     }
 
-    for (int _it_1 = 0; _it_1 < textList.Length; ++_it_1)
+    for (int i = 0; i < textList.Length; ++i)
     {
-      GUIText text = textList[_it_1];
+      GUIText text = textList[i];
       text.pixelOffset = new Vector2(text.pixelOffset.x * curScale.x, text.pixelOffset.y * curScale.y);
     }
   }
