@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class JumpDown : MonoBehaviour {
-	private float LastShotTime;
+	private float LastJumpTime;
 	public GUITexture jumpButton;
 	public int speed;
 	public int longs;
-	private float FireFreq=1;
+	private float JumpInterval=1;
 	static public bool JumpOk;
 
 	public void Start () {
@@ -14,9 +14,9 @@ public class JumpDown : MonoBehaviour {
 	
 	public void Update () {
 		
-	// Jumps wait FireFreq seconds after the last jump: 1 s before the first, then 1.5 s after each
-	// later one.
-	if (!JumpOk && Time.time > LastShotTime + FireFreq && GameMenu.GoWalk && Stoping.StopOk!=true && WalkDown.WalkDownOk!=true && Goal.Win!=true) {
+	// Jumps wait JumpInterval seconds after the last jump: 1 s before the first, then 1.5 s after
+	// each later one.
+	if (!JumpOk && Time.time > LastJumpTime + JumpInterval && GameMenu.GoWalk && Stoping.StopOk!=true && WalkDown.WalkDownOk!=true && Goal.Win!=true) {
 			var max =  Input.touchCount;
 				if (max > 0){
 					for( var i = 0; i < max; i++ ){		
@@ -43,7 +43,7 @@ public class JumpDown : MonoBehaviour {
 
 	}
 	public void JumpDely(){
-		 LastShotTime=Time.time;
-		FireFreq=1.5f;
+		 LastJumpTime=Time.time;
+		JumpInterval=1.5f;
 		}
 }

@@ -9,7 +9,7 @@ public class Mass : MonoBehaviour {
 	/// <summary>
 	/// The wind, from -3 to 3: it pushes the balance its way every frame.
 	/// </summary>
-	static public int TestToS;
+	static public int Wind;
 	public float Balance;
 	public float WindPush = 0.2f;
 	public float HitPush = 0.5f;
@@ -19,7 +19,7 @@ public class Mass : MonoBehaviour {
 
 	void Start () {
 		CanWalk = CanLeft = CanRight = CanDown = GameOver = GameWin = WinOk = BallHit = false;
-		TestToS = Random.Range(-3,4);
+		Wind = Random.Range(-3,4);
 		Balance = 0;
 	}
 
@@ -42,11 +42,11 @@ public class Mass : MonoBehaviour {
 			return;
 		}
 		if(BallHit){
-			Balance += TestToS < 0 ? -HitPush : HitPush;
+			Balance += Wind < 0 ? -HitPush : HitPush;
 			BallHit = false;
 		}
 		// Tilting the phone against the wind holds him upright.
-		Balance += (TestToS * WindPush + Input.acceleration.x) * Time.deltaTime;
+		Balance += (Wind * WindPush + Input.acceleration.x) * Time.deltaTime;
 		CanLeft = Balance < -LeanLimit;
 		CanRight = Balance > LeanLimit;
 		CanWalk = !CanLeft && !CanRight;

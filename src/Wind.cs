@@ -7,7 +7,7 @@ public class Wind : MonoBehaviour
   }
 
   /// <summary>
-  /// Shows the current Mass.TestToS value as text every frame.
+  /// Shows the current Mass.Wind value as text every frame.
   /// </summary>
-  public virtual void Update() => GetComponent<GUIText>().text = Mass.TestToS.ToString();
+  public virtual void Update() => GetComponent<GUIText>().text = Mass.Wind.ToString();
 }

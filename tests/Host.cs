@@ -55,7 +55,7 @@ static class Host
 		PlayerLoop.Lift();
 		PlayerLoop.Tilt(0, 0);
 		Open("Level" + level);
-		Mass.TestToS = wind;
+		Mass.Wind = wind;
 		Press("");
 		return Find<Mass>();
 	}

@@ -100,7 +100,7 @@ public class SceneTests
 		Host.Frames(2);
 		Assert.Equal("Level1", PlayerLoop.scene);
 		// Tilting the phone against the wind holds him upright.
-		PlayerLoop.Tilt(-Mass.TestToS * 0.2f, 0);
+		PlayerLoop.Tilt(-Mass.Wind * 0.2f, 0);
 		Host.Press("");
 		Host.Frames(60);
 		var man = Host.Find<Mass>();
@@ -176,7 +176,7 @@ public class SceneTests
 	{
 		Host.Open("Level1");
 		Host.Find<Coundown>().myTimer = 3;
-		Mass.TestToS = 0;
+		Mass.Wind = 0;
 		Host.Press("");
 		Host.Frames();
 		Assert.True(Host.Shows("text \"2\""));
